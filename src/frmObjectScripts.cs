@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using FiveNines.Sql;
 
@@ -9,7 +8,6 @@ namespace SQL_Deployment_Tool
     {
         public frmObjectScripts()
         {
-
             InitializeComponent();
         }
 
