@@ -19,8 +19,7 @@ namespace SQL_Deployment_Tool
             // | 4 = 655364, sent as wParam.
             int wParam = PInvokeHelpers.GetScrollPos(rtbDestination.Handle, 1);
             wParam <<= 16;
-            var x = (uint)(4 | wParam);
-            PInvokeHelpers.SendMessage(rtbSource.Handle, 0x115, new IntPtr(x), new IntPtr(0));
+            PInvokeHelpers.SendMessage(rtbSource.Handle, 0x115, new IntPtr((uint)(4 | wParam)), IntPtr.Zero);
         }
 
         private void frmObjectScripts_Load(object sender, EventArgs e)
